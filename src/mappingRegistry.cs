@@ -253,6 +253,25 @@ namespace GalraVik
 		}
 		
 		/// <summary>
+		/// Builds the set from mappingRegistry.xsd, embedded in this assembly. ReadXmlSerializable
+		/// reads the schema into typed tables, copies its settings, merges it and binds the typed
+		/// fields.
+		/// </summary>
+		private void InitClass() {
+			this.ReadXmlSerializable(new global::System.Xml.XmlTextReader(typeof(mappingRegistry).Assembly.GetManifestResourceStream("GalraVik.mappingRegistry.xsd")));
+		}
+		
+		/// <summary>
+		/// Once a table or relation is removed, the typed fields are bound again, so the typed
+		/// properties follow the set and are null for what was removed.
+		/// </summary>
+		private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+			if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+				this.InitVars();
+			}
+		}
+		
+		/// <summary>
 		/// Hidden from the property grid. Content visibility makes the designer serialize the
 		/// table's contents instead of assigning the property, which has no setter. The same
 		/// pattern holds for every table property below.
