@@ -10,9 +10,9 @@ namespace GalraVik
 	public partial class mappingRegistry : global::System.Data.DataSet
 	{
 		/// <summary>
-		/// One field per typed table, each backing the matching read-only property. None of them is
-		/// assigned in the constructors or ReadXmlSerializable shown here; tables are added to
-		/// Tables directly.
+		/// One field per typed table, each backing the matching read-only property. The constructors
+		/// and ReadXmlSerializable add the tables to Tables directly; InitVars then binds these
+		/// fields to them.
 		/// </summary>
 		private encodingsDataTable tableencodings;
 		private encodingDataTable tableencoding;
@@ -50,7 +50,7 @@ namespace GalraVik
 		
 		/// <summary>
 		/// One field per relation, covering both parent–child nesting relations and the four
-		/// reference relations at the end. Nothing shown here assigns them.
+		/// reference relations at the end. InitVars binds them.
 		/// </summary>
 		private global::System.Data.DataRelation relationencodingMappings_encodingMapping;
 		private global::System.Data.DataRelation relationaliases_alias;
